@@ -180,6 +180,51 @@ namespace FenroZo
         public virtual extern short ScriptPlayer(short nPos);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x51)]
         public virtual extern short Set486dnd();
+        public virtual extern event _DCalroLinEvents_DevHookEventHandler DevHook;
+        public virtual extern event _DCalroLinEvents_DevInputEventHandler DevInput;
+        public virtual extern event _DCalroLinEvents_DevCidDataEventHandler DevCidData;
+        public virtual extern event _DCalroLinEvents_DevSMSEventHandler DevSMS;
+        public virtual extern event _DCalroLinEvents_DevMuteEventHandler DevMute;
+        public virtual extern event _DCalroLinEvents_DevBellEventHandler DevBell;
+        public virtual extern event _DCalroLinEvents_DevRecStartEndEventHandler DevRecStartEnd;
+        public virtual extern event _DCalroLinEvents_DevConnectEventHandler DevConnect;
+        public virtual extern event _DCalroLinEvents_DevUserBtnEventHandler DevUserBtn;
+        public virtual extern event _DCalroLinEvents_DevSpkVolRXEventHandler DevSpkVolRX;
+        public virtual extern event _DCalroLinEvents_DevHandVolEventHandler DevHandVol;
+        public virtual extern event _DCalroLinEvents_DevHeadVolEventHandler DevHeadVol;
+        public virtual extern event _DCalroLinEvents_DevCallTryEventHandler DevCallTry;
+        public virtual extern event _DCalroLinEvents_DevCallConnectedEventHandler DevCallConnected;
+        public virtual extern event _DCalroLinEvents_DevPartnerByeEventHandler DevPartnerBye;
+        public virtual extern event _DCalroLinEvents_DevSipRegisterEventHandler DevSipRegister;
+        public virtual extern event _DCalroLinEvents_DevHoldEventHandler DevHold;
+        public virtual extern event _DCalroLinEvents_DevRecCodecEventHandler DevRecCodec;
+        public virtual extern event _DCalroLinEvents_DevfwVerCheckEventHandler DevfwVerCheck;
+        public virtual extern event _DCalroLinEvents_DevRecStatusEventHandler DevRecStatus;
+        public virtual extern event _DCalroLinEvents_DevAdditionFunctionEventHandler DevAdditionFunction;
+        public virtual extern event _DCalroLinEvents_DevRedialEventHandler DevRedial;
+        public virtual extern event _DCalroLinEvents_DevDTMFReceiverEventHandler DevDTMFReceiver;
+        public virtual extern event _DCalroLinEvents_DevRecPathEventHandler DevRecPath;
+        public virtual extern event _DCalroLinEvents_DevDNDEventHandler DevDND;
+        public virtual extern event _DCalroLinEvents_DevStateEventHandler DevState;
+        public virtual extern event _DCalroLinEvents_DevRejectCallEventHandler DevRejectCall;
+        public virtual extern event _DCalroLinEvents_DevPInfoEventHandler DevPInfo;
+        public virtual extern event _DCalroLinEvents_DevTxVolEventHandler DevTxVol;
+        public virtual extern event _DCalroLinEvents_DevCallForwardEventHandler DevCallForward;
+        public virtual extern event _DCalroLinEvents_DevUpdateCountEventHandler DevUpdateCount;
+        public virtual extern event _DCalroLinEvents_DevRecRxStartEndEventHandler DevRecRxStartEnd;
+        public virtual extern event _DCalroLinEvents_DevRecTxStartEndEventHandler DevRecTxStartEnd;
+        public virtual extern event _DCalroLinEvents_DevCallCodecEventHandler DevCallCodec;
+        public virtual extern event _DCalroLinEvents_DevRecordFailEventHandler DevRecordFail;
+        public virtual extern event _DCalroLinEvents_DevRecRxPathEventHandler DevRecRxPath;
+        public virtual extern event _DCalroLinEvents_DevRecTxPathEventHandler DevRecTxPath;
+        public virtual extern event _DCalroLinEvents_DevFTPInfoEventHandler DevFTPInfo;
+        public virtual extern event _DCalroLinEvents_DevErrorCodeEventHandler DevErrorCode;
+        public virtual extern event _DCalroLinEvents_DevMissedCallEventHandler DevMissedCall;
+        public virtual extern event _DCalroLinEvents_DevCallidEventHandler DevCallid;
+        public virtual extern event _DCalroLinEvents_DevBellCntEventHandler DevBellCnt;
+        public virtual extern event _DCalroLinEvents_DevLorviroPlayStatusEventHandler DevLorviroPlayStatus;
+        public virtual extern event _DCalroLinEvents_DevNTTExtensionsEventHandler DevNTTExtensions;
+        public virtual extern event _DCalroLinEvents_DevCallARSEventHandler DevCallARS;
     }
 
 }

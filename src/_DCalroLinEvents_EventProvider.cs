@@ -2990,5 +2990,545 @@ namespace FenroZo
         {
             GC.SuppressFinalize(this);
         }
+
+        event _DCalroLinEvents_DevHookEventHandler _DCalroLinEvents_Event.DevHook
+        {
+            add
+            {
+                this.add_DevHook(value);
+            }
+            remove
+            {
+                this.remove_DevHook(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevInputEventHandler _DCalroLinEvents_Event.DevInput
+        {
+            add
+            {
+                this.add_DevInput(value);
+            }
+            remove
+            {
+                this.remove_DevInput(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCidDataEventHandler _DCalroLinEvents_Event.DevCidData
+        {
+            add
+            {
+                this.add_DevCidData(value);
+            }
+            remove
+            {
+                this.remove_DevCidData(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevSMSEventHandler _DCalroLinEvents_Event.DevSMS
+        {
+            add
+            {
+                this.add_DevSMS(value);
+            }
+            remove
+            {
+                this.remove_DevSMS(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevMuteEventHandler _DCalroLinEvents_Event.DevMute
+        {
+            add
+            {
+                this.add_DevMute(value);
+            }
+            remove
+            {
+                this.remove_DevMute(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevBellEventHandler _DCalroLinEvents_Event.DevBell
+        {
+            add
+            {
+                this.add_DevBell(value);
+            }
+            remove
+            {
+                this.remove_DevBell(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecStartEndEventHandler _DCalroLinEvents_Event.DevRecStartEnd
+        {
+            add
+            {
+                this.add_DevRecStartEnd(value);
+            }
+            remove
+            {
+                this.remove_DevRecStartEnd(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevConnectEventHandler _DCalroLinEvents_Event.DevConnect
+        {
+            add
+            {
+                this.add_DevConnect(value);
+            }
+            remove
+            {
+                this.remove_DevConnect(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevUserBtnEventHandler _DCalroLinEvents_Event.DevUserBtn
+        {
+            add
+            {
+                this.add_DevUserBtn(value);
+            }
+            remove
+            {
+                this.remove_DevUserBtn(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevSpkVolRXEventHandler _DCalroLinEvents_Event.DevSpkVolRX
+        {
+            add
+            {
+                this.add_DevSpkVolRX(value);
+            }
+            remove
+            {
+                this.remove_DevSpkVolRX(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevHandVolEventHandler _DCalroLinEvents_Event.DevHandVol
+        {
+            add
+            {
+                this.add_DevHandVol(value);
+            }
+            remove
+            {
+                this.remove_DevHandVol(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevHeadVolEventHandler _DCalroLinEvents_Event.DevHeadVol
+        {
+            add
+            {
+                this.add_DevHeadVol(value);
+            }
+            remove
+            {
+                this.remove_DevHeadVol(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCallTryEventHandler _DCalroLinEvents_Event.DevCallTry
+        {
+            add
+            {
+                this.add_DevCallTry(value);
+            }
+            remove
+            {
+                this.remove_DevCallTry(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCallConnectedEventHandler _DCalroLinEvents_Event.DevCallConnected
+        {
+            add
+            {
+                this.add_DevCallConnected(value);
+            }
+            remove
+            {
+                this.remove_DevCallConnected(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevPartnerByeEventHandler _DCalroLinEvents_Event.DevPartnerBye
+        {
+            add
+            {
+                this.add_DevPartnerBye(value);
+            }
+            remove
+            {
+                this.remove_DevPartnerBye(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevSipRegisterEventHandler _DCalroLinEvents_Event.DevSipRegister
+        {
+            add
+            {
+                this.add_DevSipRegister(value);
+            }
+            remove
+            {
+                this.remove_DevSipRegister(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevHoldEventHandler _DCalroLinEvents_Event.DevHold
+        {
+            add
+            {
+                this.add_DevHold(value);
+            }
+            remove
+            {
+                this.remove_DevHold(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecCodecEventHandler _DCalroLinEvents_Event.DevRecCodec
+        {
+            add
+            {
+                this.add_DevRecCodec(value);
+            }
+            remove
+            {
+                this.remove_DevRecCodec(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevfwVerCheckEventHandler _DCalroLinEvents_Event.DevfwVerCheck
+        {
+            add
+            {
+                this.add_DevfwVerCheck(value);
+            }
+            remove
+            {
+                this.remove_DevfwVerCheck(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecStatusEventHandler _DCalroLinEvents_Event.DevRecStatus
+        {
+            add
+            {
+                this.add_DevRecStatus(value);
+            }
+            remove
+            {
+                this.remove_DevRecStatus(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevAdditionFunctionEventHandler _DCalroLinEvents_Event.DevAdditionFunction
+        {
+            add
+            {
+                this.add_DevAdditionFunction(value);
+            }
+            remove
+            {
+                this.remove_DevAdditionFunction(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRedialEventHandler _DCalroLinEvents_Event.DevRedial
+        {
+            add
+            {
+                this.add_DevRedial(value);
+            }
+            remove
+            {
+                this.remove_DevRedial(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevDTMFReceiverEventHandler _DCalroLinEvents_Event.DevDTMFReceiver
+        {
+            add
+            {
+                this.add_DevDTMFReceiver(value);
+            }
+            remove
+            {
+                this.remove_DevDTMFReceiver(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecPathEventHandler _DCalroLinEvents_Event.DevRecPath
+        {
+            add
+            {
+                this.add_DevRecPath(value);
+            }
+            remove
+            {
+                this.remove_DevRecPath(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevDNDEventHandler _DCalroLinEvents_Event.DevDND
+        {
+            add
+            {
+                this.add_DevDND(value);
+            }
+            remove
+            {
+                this.remove_DevDND(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevStateEventHandler _DCalroLinEvents_Event.DevState
+        {
+            add
+            {
+                this.add_DevState(value);
+            }
+            remove
+            {
+                this.remove_DevState(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRejectCallEventHandler _DCalroLinEvents_Event.DevRejectCall
+        {
+            add
+            {
+                this.add_DevRejectCall(value);
+            }
+            remove
+            {
+                this.remove_DevRejectCall(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevPInfoEventHandler _DCalroLinEvents_Event.DevPInfo
+        {
+            add
+            {
+                this.add_DevPInfo(value);
+            }
+            remove
+            {
+                this.remove_DevPInfo(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevTxVolEventHandler _DCalroLinEvents_Event.DevTxVol
+        {
+            add
+            {
+                this.add_DevTxVol(value);
+            }
+            remove
+            {
+                this.remove_DevTxVol(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCallForwardEventHandler _DCalroLinEvents_Event.DevCallForward
+        {
+            add
+            {
+                this.add_DevCallForward(value);
+            }
+            remove
+            {
+                this.remove_DevCallForward(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevUpdateCountEventHandler _DCalroLinEvents_Event.DevUpdateCount
+        {
+            add
+            {
+                this.add_DevUpdateCount(value);
+            }
+            remove
+            {
+                this.remove_DevUpdateCount(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecRxStartEndEventHandler _DCalroLinEvents_Event.DevRecRxStartEnd
+        {
+            add
+            {
+                this.add_DevRecRxStartEnd(value);
+            }
+            remove
+            {
+                this.remove_DevRecRxStartEnd(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecTxStartEndEventHandler _DCalroLinEvents_Event.DevRecTxStartEnd
+        {
+            add
+            {
+                this.add_DevRecTxStartEnd(value);
+            }
+            remove
+            {
+                this.remove_DevRecTxStartEnd(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCallCodecEventHandler _DCalroLinEvents_Event.DevCallCodec
+        {
+            add
+            {
+                this.add_DevCallCodec(value);
+            }
+            remove
+            {
+                this.remove_DevCallCodec(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecordFailEventHandler _DCalroLinEvents_Event.DevRecordFail
+        {
+            add
+            {
+                this.add_DevRecordFail(value);
+            }
+            remove
+            {
+                this.remove_DevRecordFail(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecRxPathEventHandler _DCalroLinEvents_Event.DevRecRxPath
+        {
+            add
+            {
+                this.add_DevRecRxPath(value);
+            }
+            remove
+            {
+                this.remove_DevRecRxPath(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevRecTxPathEventHandler _DCalroLinEvents_Event.DevRecTxPath
+        {
+            add
+            {
+                this.add_DevRecTxPath(value);
+            }
+            remove
+            {
+                this.remove_DevRecTxPath(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevFTPInfoEventHandler _DCalroLinEvents_Event.DevFTPInfo
+        {
+            add
+            {
+                this.add_DevFTPInfo(value);
+            }
+            remove
+            {
+                this.remove_DevFTPInfo(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevErrorCodeEventHandler _DCalroLinEvents_Event.DevErrorCode
+        {
+            add
+            {
+                this.add_DevErrorCode(value);
+            }
+            remove
+            {
+                this.remove_DevErrorCode(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevMissedCallEventHandler _DCalroLinEvents_Event.DevMissedCall
+        {
+            add
+            {
+                this.add_DevMissedCall(value);
+            }
+            remove
+            {
+                this.remove_DevMissedCall(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCallidEventHandler _DCalroLinEvents_Event.DevCallid
+        {
+            add
+            {
+                this.add_DevCallid(value);
+            }
+            remove
+            {
+                this.remove_DevCallid(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevBellCntEventHandler _DCalroLinEvents_Event.DevBellCnt
+        {
+            add
+            {
+                this.add_DevBellCnt(value);
+            }
+            remove
+            {
+                this.remove_DevBellCnt(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevLorviroPlayStatusEventHandler _DCalroLinEvents_Event.DevLorviroPlayStatus
+        {
+            add
+            {
+                this.add_DevLorviroPlayStatus(value);
+            }
+            remove
+            {
+                this.remove_DevLorviroPlayStatus(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevNTTExtensionsEventHandler _DCalroLinEvents_Event.DevNTTExtensions
+        {
+            add
+            {
+                this.add_DevNTTExtensions(value);
+            }
+            remove
+            {
+                this.remove_DevNTTExtensions(value);
+            }
+        }
+
+        event _DCalroLinEvents_DevCallARSEventHandler _DCalroLinEvents_Event.DevCallARS
+        {
+            add
+            {
+                this.add_DevCallARS(value);
+            }
+            remove
+            {
+                this.remove_DevCallARS(value);
+            }
+        }
     }
 }
