@@ -2983,11 +2983,29 @@ namespace FenroZo
         }
 
         /// <summary>
-        /// Only suppresses finalization; advised helpers, the connection point and the container
-        /// are left as they are, and the remove_ methods can still detach them.
+        /// Unadvises every helper still listed and releases the connection point, as the last
+        /// remove_ does, so no handler fires after disposal and a later add_ runs Init again.
         /// </summary>
         public void Dispose()
         {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (_DCalroLinEvents_SinkHelper helper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             GC.SuppressFinalize(this);
         }
 
