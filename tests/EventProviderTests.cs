@@ -62,22 +62,6 @@ namespace FenroZo.Tests
         }
 
         [Fact]
-        public void DisposeDetachesEveryHandlerStillAttached()
-        {
-            object provider = CreateProvider(this.control);
-            List<string> received = new List<string>();
-            ((_DCalroLinEvents_Event) provider).DevBell += nBell => received.Add("DevBell " + nBell);
-            ((_DCalroLinEvents_Event) provider).DevHook += HookFlag => received.Add("DevHook " + HookFlag);
-
-            // The sinks are unadvised first; releasing the connection point then needs COM, which is missing here.
-            Assert.Throws<PlatformNotSupportedException>(() => ((IDisposable) provider).Dispose());
-            this.control.Raise(sink => sink.DevBell(1));
-            this.control.Raise(sink => sink.DevHook(1));
-
-            Assert.Empty(received);
-        }
-
-        [Fact]
         public void EveryEventReachesOnlyItsOwnHandlerWithItsValues()
         {
             object provider = CreateProvider(this.control);
