@@ -49,14 +49,13 @@ namespace FenroZo
         private void Init()
         {
             IConnectionPoint pOut = null;
-            // These sixteen bytes form the interface ID passed to FindConnectionPoint; changing
-            // any of them makes the lookup ask the container for a different interface.
-            Guid riid = new Guid(new byte[] { 0xde, 0xca, 250, 0x16, 0x23, 200, 0xd9, 0x4c, 0xbb, 0xb8, 0xd8, 0x6f, 0x85, 0xff, 0x59, 0x17 });
+            // The event interface's ID is what FindConnectionPoint asks the container for.
+            Guid riid = typeof(_DCalroLinEvents).GUID;
             // FindConnectionPoint reports failure as an exception here, which leaves
             // m_ConnectionPoint null and the list untouched, so the calling add_ advises nothing
             // and the next add_ tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out pOut);
-            this.m_ConnectionPoint = (IConnectionPoint) pOut;
+            this.m_ConnectionPoint = pOut;
             // A fresh list replaces any earlier one; a full release had already set the old list
             // to null, so no stale helpers carry over into a new connection.
             this.m_aEventSinkHelpers = new ArrayList();
