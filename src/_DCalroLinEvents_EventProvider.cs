@@ -84,14 +84,11 @@ namespace FenroZo
                 // A separate helper per subscription gives each handler its own cookie, which is
                 // how a remove_ can unadvise one handler without disturbing the rest.
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Advise registers the helper with the device component and hands back the cookie;
                 // if it throws, the finally block releases the lock and the helper is never added
-                // to the list.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                // The cookie is stored on the helper because remove_DevRecTxStartEnd needs exactly
-                // this value for Unadvise.
-                helper.m_dwCookie = pdwCookie;
+                // to the list. The cookie is stored on the helper because remove_DevRecTxStartEnd
+                // needs exactly this value for Unadvise.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecTxStartEndDelegate = handler;
                 // Adding only after Advise succeeded keeps the rule that every listed helper has a
                 // live cookie on the current connection point.
@@ -177,11 +174,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Each call advises its own helper, so the connection point ends up with one sink
                 // per subscribed handler rather than one per provider.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // Only the DevCallCodec field is assigned here; remove_DevCallCodec looks for
                 // helpers whose field is non-null and equal, so a helper made by another add_
                 // never matches.
@@ -246,11 +241,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Example: if Advise hands back cookie 7, that 7 is kept on the helper and later
                 // passed to Unadvise by remove_DevRecordFail.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecordFailDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -313,9 +306,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecRxPathDelegate = handler;
                 // If this is the first subscription since a full release, the list here is the new
                 // one Init just created.
@@ -380,9 +371,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecTxPathDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -447,11 +436,8 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                // Advise writes the cookie through the out parameter, replacing the 0 assigned
-                // just above.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                // Advise writes the cookie through the out parameter straight into the helper.
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevFTPInfoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -514,9 +500,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevErrorCodeDelegate = handler;
                 // The helper joins the list last, after its cookie and delegate are both set, so a
                 // remove_ scanning the list under the lock only ever sees complete helpers.
@@ -581,9 +565,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevMissedCallDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -646,11 +628,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Advise goes to the connection point found by Init, not to the container; the
                 // container is used only for that lookup.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevCallidDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -713,9 +693,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevBellCntDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -778,9 +756,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 // The delegate is assigned after Advise; the helper is not in the list yet, and no
                 // code in this class reads the field until a remove_ runs under the same lock.
                 helper.m_DevLorviroPlayStatusDelegate = handler;
@@ -845,11 +821,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // A failing Advise here leaves earlier helpers and the connection point as they
                 // were; only this one subscription is not made.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevNTTExtensionsDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -912,9 +886,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevCallARSDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -977,11 +949,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Example: a first DevHook add on a fresh provider runs Init, advises and leaves
                 // one listed helper; a second DevHook add skips Init and leaves two.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevHookDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1043,9 +1013,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevInputDelegate = handler;
                 // Once listed, the helper stays until a matching remove_DevInput; nothing else in
                 // this class takes entries out of the list.
@@ -1108,11 +1076,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // The cookie returned here identifies this sink's connection on this connection
                 // point, and it is all remove_DevCidData needs to disconnect it.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevCidDataDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1174,9 +1140,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevSMSDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1239,9 +1203,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevMuteDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1302,9 +1264,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevBellDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1364,9 +1324,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecStartEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1426,9 +1384,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevConnectDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1488,9 +1444,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevUserBtnDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1549,9 +1503,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevSpkVolRXDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1611,9 +1563,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevHandVolDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1676,9 +1626,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevHeadVolDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1739,9 +1687,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevCallTryDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1801,9 +1747,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevCallConnectedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1863,9 +1807,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevPartnerByeDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1925,11 +1867,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Every successful Advise here must eventually be matched by an Unadvise in
                 // remove_DevSipRegister with the same cookie for this sink to be disconnected.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevSipRegisterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -1989,9 +1929,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevHoldDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2053,9 +1991,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecCodecDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2115,11 +2051,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // If this Advise is the first since Init, the cookie returned belongs to a
                 // connection point that was looked up a moment ago inside the same lock.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevfwVerCheckDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2179,9 +2113,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecStatusDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2241,9 +2173,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevAdditionFunctionDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2303,9 +2233,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRedialDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2365,9 +2293,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevDTMFReceiverDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2427,9 +2353,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecPathDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2488,9 +2412,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevDNDDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2550,9 +2472,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevStateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2612,11 +2532,9 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
                 // Example: on a provider already holding three helpers, this Advise adds a fourth
                 // sink to the same connection point and the list grows to four.
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRejectCallDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2675,9 +2593,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevPInfoDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2736,9 +2652,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevTxVolDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2798,9 +2712,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevCallForwardDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2859,9 +2771,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevUpdateCountDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -2921,9 +2831,7 @@ namespace FenroZo
                     this.Init();
                 }
                 _DCalroLinEvents_SinkHelper helper = new _DCalroLinEvents_SinkHelper();
-                int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                helper.m_dwCookie = pdwCookie;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_DevRecRxStartEndDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
