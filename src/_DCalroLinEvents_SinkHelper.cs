@@ -147,203 +147,203 @@ namespace FenroZo
         
         public int m_dwCookie;
         
-        public void DevRecTxStartEnd(short a)
+        public void DevRecTxStartEnd(short nFlag)
         {
             if ((this.m_DevRecTxStartEndDelegate != null))
             {
-                this.m_DevRecTxStartEndDelegate(a);
+                this.m_DevRecTxStartEndDelegate(nFlag);
             }
         }
         
-        public void DevCallCodec(short a)
+        public void DevCallCodec(short r_c)
         {
             if ((this.m_DevCallCodecDelegate != null))
             {
-                this.m_DevCallCodecDelegate(a);
+                this.m_DevCallCodecDelegate(r_c);
             }
         }
         
-        public void DevRecordFail(short a)
+        public void DevRecordFail(short status)
         {
             if ((this.m_DevRecordFailDelegate != null))
             {
-                this.m_DevRecordFailDelegate(a);
+                this.m_DevRecordFailDelegate(status);
             }
         }
         
-        public void DevRecRxPath(string a)
+        public void DevRecRxPath(string path)
         {
             if ((this.m_DevRecRxPathDelegate != null))
             {
-                this.m_DevRecRxPathDelegate(a);
+                this.m_DevRecRxPathDelegate(path);
             }
         }
         
-        public void DevRecTxPath(string a)
+        public void DevRecTxPath(string path)
         {
             if ((this.m_DevRecTxPathDelegate != null))
             {
-                this.m_DevRecTxPathDelegate(a);
+                this.m_DevRecTxPathDelegate(path);
             }
         }
         
-        public void DevFTPInfo(short a, string b, string c)
+        public void DevFTPInfo(short chk, string ip, string filename)
         {
             if ((this.m_DevFTPInfoDelegate != null))
             {
-                this.m_DevFTPInfoDelegate(a, b, c);
+                this.m_DevFTPInfoDelegate(chk, ip, filename);
             }
         }
         
-        public void DevErrorCode(short a, string b)
+        public void DevErrorCode(short code, string status)
         {
             if ((this.m_DevErrorCodeDelegate != null))
             {
-                this.m_DevErrorCodeDelegate(a, b);
+                this.m_DevErrorCodeDelegate(code, status);
             }
         }
         
-        public void DevMissedCall(string a)
+        public void DevMissedCall(string szCid)
         {
             if ((this.m_DevMissedCallDelegate != null))
             {
-                this.m_DevMissedCallDelegate(a);
+                this.m_DevMissedCallDelegate(szCid);
             }
         }
         
-        public void DevCallid(string a)
+        public void DevCallid(string szCallid)
         {
             if ((this.m_DevCallidDelegate != null))
             {
-                this.m_DevCallidDelegate(a);
+                this.m_DevCallidDelegate(szCallid);
             }
         }
         
-        public void DevBellCnt(short a)
+        public void DevBellCnt(short bellcnt)
         {
             if ((this.m_DevBellCntDelegate != null))
             {
-                this.m_DevBellCntDelegate(a);
+                this.m_DevBellCntDelegate(bellcnt);
             }
         }
         
-        public void DevLorviroPlayStatus(short a)
+        public void DevLorviroPlayStatus(short nStatus)
         {
             if ((this.m_DevLorviroPlayStatusDelegate != null))
             {
-                this.m_DevLorviroPlayStatusDelegate(a);
+                this.m_DevLorviroPlayStatusDelegate(nStatus);
             }
         }
         
-        public void DevNTTExtensions(string a, string b, string c, string d)
+        public void DevNTTExtensions(string szExtenDialin, string szExtenAcdid, string szExtenDtmf, string szExtenUniqueid)
         {
             if ((this.m_DevNTTExtensionsDelegate != null))
             {
-                this.m_DevNTTExtensionsDelegate(a, b, c, d);
+                this.m_DevNTTExtensionsDelegate(szExtenDialin, szExtenAcdid, szExtenDtmf, szExtenUniqueid);
             }
         }
         
-        public void DevCallARS(short a)
+        public void DevCallARS(short nARS)
         {
             if ((this.m_DevCallARSDelegate != null))
             {
-                this.m_DevCallARSDelegate(a);
+                this.m_DevCallARSDelegate(nARS);
             }
         }
         
-        public void DevHook(int a)
+        public void DevHook(int HookFlag)
         {
             if ((this.m_DevHookDelegate != null))
             {
-                this.m_DevHookDelegate(a);
+                this.m_DevHookDelegate(HookFlag);
             }
         }
         
-        public void DevInput(short a)
+        public void DevInput(short InChar)
         {
             if ((this.m_DevInputDelegate != null))
             {
-                this.m_DevInputDelegate(a);
+                this.m_DevInputDelegate(InChar);
             }
         }
         
-        public void DevCidData(string a)
+        public void DevCidData(string szPhoneNum)
         {
             if ((this.m_DevCidDataDelegate != null))
             {
-                this.m_DevCidDataDelegate(a);
+                this.m_DevCidDataDelegate(szPhoneNum);
             }
         }
         
-        public void DevSMS(short a)
+        public void DevSMS(short status)
         {
             if ((this.m_DevSMSDelegate != null))
             {
-                this.m_DevSMSDelegate(a);
+                this.m_DevSMSDelegate(status);
             }
         }
         
-        public void DevMute(short a)
+        public void DevMute(short nMuteOn)
         {
             if ((this.m_DevMuteDelegate != null))
             {
-                this.m_DevMuteDelegate(a);
+                this.m_DevMuteDelegate(nMuteOn);
             }
         }
         
-        public void DevBell(short a)
+        public void DevBell(short nBell)
         {
             if ((this.m_DevBellDelegate != null))
             {
-                this.m_DevBellDelegate(a);
+                this.m_DevBellDelegate(nBell);
             }
         }
         
-        public void DevRecStartEnd(short a)
+        public void DevRecStartEnd(short nFlag)
         {
             if ((this.m_DevRecStartEndDelegate != null))
             {
-                this.m_DevRecStartEndDelegate(a);
+                this.m_DevRecStartEndDelegate(nFlag);
             }
         }
         
-        public void DevConnect(short a, string b, string c, string d)
+        public void DevConnect(short nCon, string fw, string szExt, string szEid)
         {
             if ((this.m_DevConnectDelegate != null))
             {
-                this.m_DevConnectDelegate(a, b, c, d);
+                this.m_DevConnectDelegate(nCon, fw, szExt, szEid);
             }
         }
         
-        public void DevUserBtn(short a)
+        public void DevUserBtn(short nOnFlag)
         {
             if ((this.m_DevUserBtnDelegate != null))
             {
-                this.m_DevUserBtnDelegate(a);
+                this.m_DevUserBtnDelegate(nOnFlag);
             }
         }
         
-        public void DevSpkVolRX(short a)
+        public void DevSpkVolRX(short nRx)
         {
             if ((this.m_DevSpkVolRXDelegate != null))
             {
-                this.m_DevSpkVolRXDelegate(a);
+                this.m_DevSpkVolRXDelegate(nRx);
             }
         }
         
-        public void DevHandVol(short a)
+        public void DevHandVol(short nRx)
         {
             if ((this.m_DevHandVolDelegate != null))
             {
-                this.m_DevHandVolDelegate(a);
+                this.m_DevHandVolDelegate(nRx);
             }
         }
         
-        public void DevHeadVol(short a)
+        public void DevHeadVol(short nRx)
         {
             if ((this.m_DevHeadVolDelegate != null))
             {
-                this.m_DevHeadVolDelegate(a);
+                this.m_DevHeadVolDelegate(nRx);
             }
         }
         
@@ -371,91 +371,91 @@ namespace FenroZo
             }
         }
         
-        public void DevSipRegister(short a)
+        public void DevSipRegister(short sipstatus)
         {
             if ((this.m_DevSipRegisterDelegate != null))
             {
-                this.m_DevSipRegisterDelegate(a);
+                this.m_DevSipRegisterDelegate(sipstatus);
             }
         }
         
-        public void DevHold(short a)
+        public void DevHold(short holdchk)
         {
             if ((this.m_DevHoldDelegate != null))
             {
-                this.m_DevHoldDelegate(a);
+                this.m_DevHoldDelegate(holdchk);
             }
         }
         
-        public void DevRecCodec(short a)
+        public void DevRecCodec(short r_c)
         {
             if ((this.m_DevRecCodecDelegate != null))
             {
-                this.m_DevRecCodecDelegate(a);
+                this.m_DevRecCodecDelegate(r_c);
             }
         }
         
-        public void DevfwVerCheck(string a)
+        public void DevfwVerCheck(string Ver)
         {
             if ((this.m_DevfwVerCheckDelegate != null))
             {
-                this.m_DevfwVerCheckDelegate(a);
+                this.m_DevfwVerCheckDelegate(Ver);
             }
         }
         
-        public void DevRecStatus(short a)
+        public void DevRecStatus(short r_chk)
         {
             if ((this.m_DevRecStatusDelegate != null))
             {
-                this.m_DevRecStatusDelegate(a);
+                this.m_DevRecStatusDelegate(r_chk);
             }
         }
         
-        public void DevAdditionFunction(short a)
+        public void DevAdditionFunction(short additionchk)
         {
             if ((this.m_DevAdditionFunctionDelegate != null))
             {
-                this.m_DevAdditionFunctionDelegate(a);
+                this.m_DevAdditionFunctionDelegate(additionchk);
             }
         }
         
-        public void DevRedial(string a)
+        public void DevRedial(string number)
         {
             if ((this.m_DevRedialDelegate != null))
             {
-                this.m_DevRedialDelegate(a);
+                this.m_DevRedialDelegate(number);
             }
         }
         
-        public void DevDTMFReceiver(short a)
+        public void DevDTMFReceiver(short num)
         {
             if ((this.m_DevDTMFReceiverDelegate != null))
             {
-                this.m_DevDTMFReceiverDelegate(a);
+                this.m_DevDTMFReceiverDelegate(num);
             }
         }
         
-        public void DevRecPath(string a)
+        public void DevRecPath(string path)
         {
             if ((this.m_DevRecPathDelegate != null))
             {
-                this.m_DevRecPathDelegate(a);
+                this.m_DevRecPathDelegate(path);
             }
         }
         
-        public void DevDND(short a)
+        public void DevDND(short dnd)
         {
             if ((this.m_DevDNDDelegate != null))
             {
-                this.m_DevDNDDelegate(a);
+                this.m_DevDNDDelegate(dnd);
             }
         }
         
-        public void DevState(short a)
+        public void DevState(short state)
         {
             if ((this.m_DevStateDelegate != null))
             {
-                this.m_DevStateDelegate(a);
+                this.m_DevStateDelegate(state);
             }
         }
         
@@ -467,43 +467,43 @@ namespace FenroZo
             }
         }
         
-        public void DevPInfo(string a)
+        public void DevPInfo(string info)
         {
             if ((this.m_DevPInfoDelegate != null))
             {
-                this.m_DevPInfoDelegate(a);
+                this.m_DevPInfoDelegate(info);
             }
         }
         
-        public void DevTxVol(short a)
+        public void DevTxVol(short nTx)
         {
             if ((this.m_DevTxVolDelegate != null))
             {
-                this.m_DevTxVolDelegate(a);
+                this.m_DevTxVolDelegate(nTx);
             }
         }
         
-        public void DevCallForward(short a)
+        public void DevCallForward(short states)
         {
             if ((this.m_DevCallForwardDelegate != null))
             {
-                this.m_DevCallForwardDelegate(a);
+                this.m_DevCallForwardDelegate(states);
             }
         }
         
-        public void DevUpdateCount(short a)
+        public void DevUpdateCount(short count)
         {
             if ((this.m_DevUpdateCountDelegate != null))
             {
-                this.m_DevUpdateCountDelegate(a);
+                this.m_DevUpdateCountDelegate(count);
             }
         }
         
-        public void DevRecRxStartEnd(short a)
+        public void DevRecRxStartEnd(short nFlag)
         {
             if ((this.m_DevRecRxStartEndDelegate != null))
             {
-                this.m_DevRecRxStartEndDelegate(a);
+                this.m_DevRecRxStartEndDelegate(nFlag);
             }
         }
         
