@@ -149,7 +149,7 @@ namespace FenroZo
         
         public void DevRecTxStartEnd(short nFlag)
         {
-            if ((this.m_DevRecTxStartEndDelegate != null))
+            if (this.m_DevRecTxStartEndDelegate != null)
             {
                 this.m_DevRecTxStartEndDelegate(nFlag);
             }
@@ -157,7 +157,7 @@ namespace FenroZo
         
         public void DevCallCodec(short r_c)
         {
-            if ((this.m_DevCallCodecDelegate != null))
+            if (this.m_DevCallCodecDelegate != null)
             {
                 this.m_DevCallCodecDelegate(r_c);
             }
@@ -165,7 +165,7 @@ namespace FenroZo
         
         public void DevRecordFail(short status)
         {
-            if ((this.m_DevRecordFailDelegate != null))
+            if (this.m_DevRecordFailDelegate != null)
             {
                 this.m_DevRecordFailDelegate(status);
             }
@@ -173,7 +173,7 @@ namespace FenroZo
         
         public void DevRecRxPath(string path)
         {
-            if ((this.m_DevRecRxPathDelegate != null))
+            if (this.m_DevRecRxPathDelegate != null)
             {
                 this.m_DevRecRxPathDelegate(path);
             }
@@ -181,7 +181,7 @@ namespace FenroZo
         
         public void DevRecTxPath(string path)
         {
-            if ((this.m_DevRecTxPathDelegate != null))
+            if (this.m_DevRecTxPathDelegate != null)
             {
                 this.m_DevRecTxPathDelegate(path);
             }
@@ -189,7 +189,7 @@ namespace FenroZo
         
         public void DevFTPInfo(short chk, string ip, string filename)
         {
-            if ((this.m_DevFTPInfoDelegate != null))
+            if (this.m_DevFTPInfoDelegate != null)
             {
                 this.m_DevFTPInfoDelegate(chk, ip, filename);
             }
@@ -197,7 +197,7 @@ namespace FenroZo
         
         public void DevErrorCode(short code, string status)
         {
-            if ((this.m_DevErrorCodeDelegate != null))
+            if (this.m_DevErrorCodeDelegate != null)
             {
                 this.m_DevErrorCodeDelegate(code, status);
             }
@@ -205,7 +205,7 @@ namespace FenroZo
         
         public void DevMissedCall(string szCid)
         {
-            if ((this.m_DevMissedCallDelegate != null))
+            if (this.m_DevMissedCallDelegate != null)
             {
                 this.m_DevMissedCallDelegate(szCid);
             }
@@ -213,7 +213,7 @@ namespace FenroZo
         
         public void DevCallid(string szCallid)
         {
-            if ((this.m_DevCallidDelegate != null))
+            if (this.m_DevCallidDelegate != null)
             {
                 this.m_DevCallidDelegate(szCallid);
             }
@@ -221,7 +221,7 @@ namespace FenroZo
         
         public void DevBellCnt(short bellcnt)
         {
-            if ((this.m_DevBellCntDelegate != null))
+            if (this.m_DevBellCntDelegate != null)
             {
                 this.m_DevBellCntDelegate(bellcnt);
             }
@@ -229,7 +229,7 @@ namespace FenroZo
         
         public void DevLorviroPlayStatus(short nStatus)
         {
-            if ((this.m_DevLorviroPlayStatusDelegate != null))
+            if (this.m_DevLorviroPlayStatusDelegate != null)
             {
                 this.m_DevLorviroPlayStatusDelegate(nStatus);
             }
@@ -237,7 +237,7 @@ namespace FenroZo
         
         public void DevNTTExtensions(string szExtenDialin, string szExtenAcdid, string szExtenDtmf, string szExtenUniqueid)
         {
-            if ((this.m_DevNTTExtensionsDelegate != null))
+            if (this.m_DevNTTExtensionsDelegate != null)
             {
                 this.m_DevNTTExtensionsDelegate(szExtenDialin, szExtenAcdid, szExtenDtmf, szExtenUniqueid);
             }
@@ -245,7 +245,7 @@ namespace FenroZo
         
         public void DevCallARS(short nARS)
         {
-            if ((this.m_DevCallARSDelegate != null))
+            if (this.m_DevCallARSDelegate != null)
             {
                 this.m_DevCallARSDelegate(nARS);
             }
@@ -253,7 +253,7 @@ namespace FenroZo
         
         public void DevHook(int HookFlag)
         {
-            if ((this.m_DevHookDelegate != null))
+            if (this.m_DevHookDelegate != null)
             {
                 this.m_DevHookDelegate(HookFlag);
             }
@@ -261,7 +261,7 @@ namespace FenroZo
         
         public void DevInput(short InChar)
         {
-            if ((this.m_DevInputDelegate != null))
+            if (this.m_DevInputDelegate != null)
             {
                 this.m_DevInputDelegate(InChar);
             }
@@ -269,7 +269,7 @@ namespace FenroZo
         
         public void DevCidData(string szPhoneNum)
         {
-            if ((this.m_DevCidDataDelegate != null))
+            if (this.m_DevCidDataDelegate != null)
             {
                 this.m_DevCidDataDelegate(szPhoneNum);
             }
@@ -277,7 +277,7 @@ namespace FenroZo
         
         public void DevSMS(short status)
         {
-            if ((this.m_DevSMSDelegate != null))
+            if (this.m_DevSMSDelegate != null)
             {
                 this.m_DevSMSDelegate(status);
             }
@@ -285,7 +285,7 @@ namespace FenroZo
         
         public void DevMute(short nMuteOn)
         {
-            if ((this.m_DevMuteDelegate != null))
+            if (this.m_DevMuteDelegate != null)
             {
                 this.m_DevMuteDelegate(nMuteOn);
             }
@@ -293,7 +293,7 @@ namespace FenroZo
         
         public void DevBell(short nBell)
         {
-            if ((this.m_DevBellDelegate != null))
+            if (this.m_DevBellDelegate != null)
             {
                 this.m_DevBellDelegate(nBell);
             }
@@ -301,7 +301,7 @@ namespace FenroZo
         
         public void DevRecStartEnd(short nFlag)
         {
-            if ((this.m_DevRecStartEndDelegate != null))
+            if (this.m_DevRecStartEndDelegate != null)
             {
                 this.m_DevRecStartEndDelegate(nFlag);
             }
@@ -309,7 +309,7 @@ namespace FenroZo
         
         public void DevConnect(short nCon, string fw, string szExt, string szEid)
         {
-            if ((this.m_DevConnectDelegate != null))
+            if (this.m_DevConnectDelegate != null)
             {
                 this.m_DevConnectDelegate(nCon, fw, szExt, szEid);
             }
@@ -317,7 +317,7 @@ namespace FenroZo
         
         public void DevUserBtn(short nOnFlag)
         {
-            if ((this.m_DevUserBtnDelegate != null))
+            if (this.m_DevUserBtnDelegate != null)
             {
                 this.m_DevUserBtnDelegate(nOnFlag);
             }
@@ -325,7 +325,7 @@ namespace FenroZo
         
         public void DevSpkVolRX(short nRx)
         {
-            if ((this.m_DevSpkVolRXDelegate != null))
+            if (this.m_DevSpkVolRXDelegate != null)
             {
                 this.m_DevSpkVolRXDelegate(nRx);
             }
@@ -333,7 +333,7 @@ namespace FenroZo
         
         public void DevHandVol(short nRx)
         {
-            if ((this.m_DevHandVolDelegate != null))
+            if (this.m_DevHandVolDelegate != null)
             {
                 this.m_DevHandVolDelegate(nRx);
             }
@@ -341,7 +341,7 @@ namespace FenroZo
         
         public void DevHeadVol(short nRx)
         {
-            if ((this.m_DevHeadVolDelegate != null))
+            if (this.m_DevHeadVolDelegate != null)
             {
                 this.m_DevHeadVolDelegate(nRx);
             }
@@ -349,7 +349,7 @@ namespace FenroZo
         
         public void DevCallTry()
         {
-            if ((this.m_DevCallTryDelegate != null))
+            if (this.m_DevCallTryDelegate != null)
             {
                 this.m_DevCallTryDelegate();
             }
@@ -357,7 +357,7 @@ namespace FenroZo
         
         public void DevCallConnected()
         {
-            if ((this.m_DevCallConnectedDelegate != null))
+            if (this.m_DevCallConnectedDelegate != null)
             {
                 this.m_DevCallConnectedDelegate();
             }
@@ -365,7 +365,7 @@ namespace FenroZo
         
         public void DevPartnerBye()
         {
-            if ((this.m_DevPartnerByeDelegate != null))
+            if (this.m_DevPartnerByeDelegate != null)
             {
                 this.m_DevPartnerByeDelegate();
             }
@@ -373,7 +373,7 @@ namespace FenroZo
         
         public void DevSipRegister(short sipstatus)
         {
-            if ((this.m_DevSipRegisterDelegate != null))
+            if (this.m_DevSipRegisterDelegate != null)
             {
                 this.m_DevSipRegisterDelegate(sipstatus);
             }
@@ -381,7 +381,7 @@ namespace FenroZo
         
         public void DevHold(short holdchk)
         {
-            if ((this.m_DevHoldDelegate != null))
+            if (this.m_DevHoldDelegate != null)
             {
                 this.m_DevHoldDelegate(holdchk);
             }
@@ -389,7 +389,7 @@ namespace FenroZo
         
         public void DevRecCodec(short r_c)
         {
-            if ((this.m_DevRecCodecDelegate != null))
+            if (this.m_DevRecCodecDelegate != null)
             {
                 this.m_DevRecCodecDelegate(r_c);
             }
@@ -397,7 +397,7 @@ namespace FenroZo
         
         public void DevfwVerCheck(string Ver)
         {
-            if ((this.m_DevfwVerCheckDelegate != null))
+            if (this.m_DevfwVerCheckDelegate != null)
             {
                 this.m_DevfwVerCheckDelegate(Ver);
             }
@@ -405,7 +405,7 @@ namespace FenroZo
         
         public void DevRecStatus(short r_chk)
         {
-            if ((this.m_DevRecStatusDelegate != null))
+            if (this.m_DevRecStatusDelegate != null)
             {
                 this.m_DevRecStatusDelegate(r_chk);
             }
@@ -413,7 +413,7 @@ namespace FenroZo
         
         public void DevAdditionFunction(short additionchk)
         {
-            if ((this.m_DevAdditionFunctionDelegate != null))
+            if (this.m_DevAdditionFunctionDelegate != null)
             {
                 this.m_DevAdditionFunctionDelegate(additionchk);
             }
@@ -421,7 +421,7 @@ namespace FenroZo
         
         public void DevRedial(string number)
         {
-            if ((this.m_DevRedialDelegate != null))
+            if (this.m_DevRedialDelegate != null)
             {
                 this.m_DevRedialDelegate(number);
             }
@@ -429,7 +429,7 @@ namespace FenroZo
         
         public void DevDTMFReceiver(short num)
         {
-            if ((this.m_DevDTMFReceiverDelegate != null))
+            if (this.m_DevDTMFReceiverDelegate != null)
             {
                 this.m_DevDTMFReceiverDelegate(num);
             }
@@ -437,7 +437,7 @@ namespace FenroZo
         
         public void DevRecPath(string path)
         {
-            if ((this.m_DevRecPathDelegate != null))
+            if (this.m_DevRecPathDelegate != null)
             {
                 this.m_DevRecPathDelegate(path);
             }
@@ -445,7 +445,7 @@ namespace FenroZo
         
         public void DevDND(short dnd)
         {
-            if ((this.m_DevDNDDelegate != null))
+            if (this.m_DevDNDDelegate != null)
             {
                 this.m_DevDNDDelegate(dnd);
             }
@@ -453,7 +453,7 @@ namespace FenroZo
         
         public void DevState(short state)
         {
-            if ((this.m_DevStateDelegate != null))
+            if (this.m_DevStateDelegate != null)
             {
                 this.m_DevStateDelegate(state);
             }
@@ -461,7 +461,7 @@ namespace FenroZo
         
         public void DevRejectCall()
         {
-            if ((this.m_DevRejectCallDelegate != null))
+            if (this.m_DevRejectCallDelegate != null)
             {
                 this.m_DevRejectCallDelegate();
             }
@@ -469,7 +469,7 @@ namespace FenroZo
         
         public void DevPInfo(string info)
         {
-            if ((this.m_DevPInfoDelegate != null))
+            if (this.m_DevPInfoDelegate != null)
             {
                 this.m_DevPInfoDelegate(info);
             }
@@ -477,7 +477,7 @@ namespace FenroZo
         
         public void DevTxVol(short nTx)
         {
-            if ((this.m_DevTxVolDelegate != null))
+            if (this.m_DevTxVolDelegate != null)
             {
                 this.m_DevTxVolDelegate(nTx);
             }
@@ -485,7 +485,7 @@ namespace FenroZo
         
         public void DevCallForward(short states)
         {
-            if ((this.m_DevCallForwardDelegate != null))
+            if (this.m_DevCallForwardDelegate != null)
             {
                 this.m_DevCallForwardDelegate(states);
             }
@@ -493,7 +493,7 @@ namespace FenroZo
         
         public void DevUpdateCount(short count)
         {
-            if ((this.m_DevUpdateCountDelegate != null))
+            if (this.m_DevUpdateCountDelegate != null)
             {
                 this.m_DevUpdateCountDelegate(count);
             }
@@ -501,7 +501,7 @@ namespace FenroZo
         
         public void DevRecRxStartEnd(short nFlag)
         {
-            if ((this.m_DevRecRxStartEndDelegate != null))
+            if (this.m_DevRecRxStartEndDelegate != null)
             {
                 this.m_DevRecRxStartEndDelegate(nFlag);
             }
